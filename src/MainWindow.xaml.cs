@@ -37,7 +37,11 @@ namespace dsktpclc {
                         ? (" " + Conversions.ToString(DateAndTime.Now.Hour)) : Conversions.ToString(DateAndTime.Now.Hour));
             string minute = ((DateAndTime.Now.Minute < 10) 
                         ? ("0" + Conversions.ToString(DateAndTime.Now.Minute)) : Conversions.ToString(DateAndTime.Now.Minute));
+            string weekdayname = DateAndTime.Now.ToString("dddd");
+            string day = Conversions.ToString(DateAndTime.Now.Day);
             this.Dispatcher.BeginInvoke(new System.Action(() => this.timeshow.Content = (hour + (":" + minute))));
+            this.Dispatcher.BeginInvoke(new System.Action(() => this.weekdaynameshow.Content = weekdayname));
+            this.Dispatcher.BeginInvoke(new System.Action(() => this.dayshow.Content = day));
         }
         
         internal virtual System.Windows.Controls.Label timeshow {
