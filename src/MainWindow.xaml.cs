@@ -19,7 +19,7 @@ namespace dsktpclc {
         
         private bool _contentLoaded;
         
-        public System.Timers.Timer ss = new System.Timers.Timer();
+        public System.Timers.Timer timer = new System.Timers.Timer();
         
         public MainWindow() {
             this.Loaded += new System.Windows.RoutedEventHandler(this.MainWindow_Loaded);
@@ -27,12 +27,12 @@ namespace dsktpclc {
         }
         
         private void MainWindow_Loaded(object sender, System.Windows.RoutedEventArgs e) {
-            ss.Elapsed += new System.Timers.ElapsedEventHandler(this.ss_tick);
-            ss.Interval = 1000;
-            ss.Enabled = true;
+            timer.Elapsed += new System.Timers.ElapsedEventHandler(this.timer_tick);
+            timer.Interval = 1000;
+            timer.Enabled = true;
         }
         
-        private void ss_tick(object sender, System.EventArgs e) {
+        private void timer_tick(object sender, System.EventArgs e) {
             string hour = ((DateAndTime.Now.Hour < 10) 
                         ? (" " + Conversions.ToString(DateAndTime.Now.Hour)) : Conversions.ToString(DateAndTime.Now.Hour));
             string minute = ((DateAndTime.Now.Minute < 10) 
